@@ -34,6 +34,6 @@ namespace UnityEngine
  public class ParticleEmitter { public Particle[] particles; public int particleCount => particles.Length; }
  public struct Particle { public float energy; public Color color; public Vector3 position; }
  public struct Color { public static Color yellow; }
- public struct Vector3 { public float x, y, z; }
+ public struct Vector3 { public float x; }
  public struct Quaternion { public static Quaternion identity; }
 }
