@@ -7,9 +7,8 @@ public class AuraliftAnimation : MonoBehaviour
  public bool animation_bool = false; 
  public void Update ()
  {
-  bool flag= true;
   // Checked before input, so the auralift clip starts one frame after Fire3 goes down.
-  if (animation_bool == flag)
+  if (animation_bool)
   {
    animation.Play("auralift");
   }

@@ -7,9 +7,8 @@ public class StaffAnimation : MonoBehaviour
  public bool animation_bool = false; 
  public void Update ()
  {
-  bool flag= true;
   // Checked before input, so playback starts the frame after Fire1 goes down.
-  if (animation_bool == flag)
+  if (animation_bool)
   {
    animation.Play("staff");
   }

@@ -7,9 +7,8 @@ public class spell : MonoBehaviour
  public bool animation_bool = false; 
  public void Update ()
  {
-  bool flag= true;
   // Checked before input, so the spell clip starts one frame after Fire2 goes down.
-  if (animation_bool == flag)
+  if (animation_bool)
   {
    animation.Play("spell");
   }
